@@ -1,0 +1,9 @@
+namespace Amazon.CDK.AWS.IAM
+{
+    /// <remarks>
+    /// stability: Experimental
+    /// </remarks>
+    public interface IResourceWithPolicy
+    {
+    }
+}
