@@ -2,7 +2,7 @@ using Xunit;
 
 namespace Amazon.CDK.AWS.IAM.Tests
 {
-    public class GrantOptionsTests
+    public class OptionsTests
     {
         [Fact]
         public void CommonGrantOptions()
